@@ -18,7 +18,7 @@ public class Tests {
         Assert.True(ArgusLibExtensions.HasFlag(FileAccess.ReadWrite, FileAccess.Read));
         Assert.False(ArgusLibExtensions.HasFlag(FileAccess.Read, FileAccess.ReadWrite));
         Assert.True(ArgusLibExtensions.HasFlag(FileAccess.Read, (FileAccess)0));
-        Assert.Throws<OverflowException>(() => ArgusLibExtensions.HasFlag(Signed.Minus, Signed.Minus));
+        Assert.True(ArgusLibExtensions.HasFlag(Signed.Minus, Signed.Minus));
     }
 
     [Fact]
